@@ -1,0 +1,69 @@
+using System;
+using System.Collections.Generic;
+using System.ComponentModel.Design;
+using System.Data.SqlClient;
+using System.Reflection.Emit;
+using System.Web;
+using System.Web.Services;
+using VUI_EvriLio.Entidades;
+
+
+namespace VUI_EvriLio
+{
+    /// <summary>
+    /// Descripción breve de ConsultarDocumento
+    /// </summary>
+    [WebService(Namespace = "http://tempuri.org/")]
+    [WebServiceBinding(ConformsTo = WsiProfiles.BasicProfile1_1)]
+    [System.ComponentModel.ToolboxItem(false)]
+    public class ConsultarDocumento : System.Web.Services.WebService
+    {
+        cls_FuncionesAura Aura = new cls_FuncionesAura();
+        [WebMethod]
+        public List<cls_Contenido> m_DocumentosIxlevik(string pm_Ambiente, string pm_Referencia, string pm_RequisitoID)
+        {
+            List<cls_Contenido> cit_Lineas = new List<cls_Contenido>();
+            try
+            {
+                SqlCommand cmd = new SqlCommand();
+                cls_Conexion Conexion = new cls_Conexion();
+
+                cmd.CommandType = System.Data.CommandType.StoredProcedure;
+                cmd.CommandText = "sp_IxlevikDocumento";
+                cmd.Connection = Conexion.m_ObtenerConexionAmbiente(pm_Ambiente);
+                cmd.Parameters.Add("@Referencia", System.Data.SqlDbType.NVarChar).Value = pm_Referencia;
+                cmd.Parameters.Add("@RequisitoID", System.Data.SqlDbType.NVarChar).Value = pm_RequisitoID;
+                SqlDataReader dr = cmd.ExecuteReader();
+                if (dr.HasRows)
+                {
+                    while (dr.Read())
+                    {
+                        cls_Contenido lcls_Documento = new cls_Contenido();
+
+                        lcls_Documento.Nombre = dr["Nombre"].ToString();
+                        lcls_Documento.Extension = dr["Extension"].ToString();
+                        lcls_Documento.Contenido = Convert.FromBase64String(Aura.m_ConsultarDocumento(Convert.ToInt32(dr["ID"]), pm_Ambiente));
+
+                        cit_Lineas.Add(lcls_Documento);
+                    }
+                }
+                else
+                {
+                    cls_Contenido lcls_Documento = new cls_Contenido();
+                    lcls_Documento.Nombre = "No se encontraron registros. ";
+                    cit_Lineas.Add(lcls_Documento);
+                }
+                cmd.Connection.Close();
+                cmd.Parameters.Clear();
+
+            }
+            catch (Exception sqlError)
+            {
+                cls_Contenido lcls_Documento = new cls_Contenido();
+                lcls_Documento.Nombre = "Error: " + sqlError.Message;
+                cit_Lineas.Add(lcls_Documento);
+            }
+            return cit_Lineas;
+        }
+    }
+}
