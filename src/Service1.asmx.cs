@@ -559,6 +559,7 @@ namespace VUI_EvriLio
                     objGetEstadoWeb.Comentarios = ObjRespuesta.Comentarios;
                     objGetEstadoWeb.Patente = ObjRespuesta.Patente;
                     objGetEstadoWeb.Error = ObjRespuesta.Error;
+                    objGetEstadoWeb.Contenido = ObjRespuesta.Documento;
 
                     if (ObjRespuesta.Documento != null && ObjRespuesta.Documento.Length != 0)
                     {
@@ -586,6 +587,7 @@ namespace VUI_EvriLio
                     objGetEstadoWeb.Comentarios = ObjRespuesta.Comentarios;
                     objGetEstadoWeb.Patente = ObjRespuesta.Patente;
                     objGetEstadoWeb.Error = ObjRespuesta.Error;
+                    objGetEstadoWeb.Contenido = ObjRespuesta.Documento;
 
                     if (ObjRespuesta.Documento != null && ObjRespuesta.Documento.Length != 0)
                     {

@@ -1,0 +1,1 @@
+<%@ WebService Language="C#" CodeBehind="ConsultarDocumento.asmx.cs" Class="VUI_EvriLio.ConsultarDocumento" %>
