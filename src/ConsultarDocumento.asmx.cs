@@ -23,9 +23,9 @@ namespace VUI_EvriLio
         public List<cls_Contenido> m_DocumentosIxlevik(string pm_Ambiente, string pm_Referencia, string pm_RequisitoID)
         {
             List<cls_Contenido> cit_Lineas = new List<cls_Contenido>();
+            SqlCommand cmd = new SqlCommand();
             try
             {
-                SqlCommand cmd = new SqlCommand();
                 cls_Conexion Conexion = new cls_Conexion();
 
                 cmd.CommandType = System.Data.CommandType.StoredProcedure;
@@ -59,6 +59,7 @@ namespace VUI_EvriLio
             }
             catch (Exception sqlError)
             {
+                cmd.Connection?.Close();
                 cls_Contenido lcls_Documento = new cls_Contenido();
                 lcls_Documento.Nombre = "Error: " + sqlError.Message;
                 cit_Lineas.Add(lcls_Documento);

@@ -40,10 +40,16 @@ namespace VUI_EvriLio
                 if (pm_Ambiente == "PROD")
                 {
                     TramitesMunicipales_PROD.Incident DatosSelecionados = new TramitesMunicipales_PROD.Incident();
-                    DatosSelecionados = ConsultarDatos_PROD(pm_referencia);
+                    DatosSelecionados = ConsultarDatos_PROD(pm_referencia, pm_UserToken, pm_PassToken);
+                    if (!string.IsNullOrEmpty(DatosSelecionados.NumeroPatente))
+                    {
+                        objRespuesta.CodigoDevolucion = "Error: " + DatosSelecionados.NumeroPatente;
+                        return objRespuesta;
+                    }
                     ServicePointManager.SecurityProtocol = SecurityProtocolType.Tls12;
                     TramitesMunicipales_PROD.TramitesMunicipalesClient endPoint = new TramitesMunicipales_PROD.TramitesMunicipalesClient();
                     TramitesMunicipales_PROD.Resultado objResultado = endPoint.RegistroPatente(DatosSelecionados);
+                    endPoint.Close();
                     objRespuesta.resultado = objResultado.DataRespuesta;
                     objRespuesta.CodigoDevolucion = objResultado.Respuesta;
                 }
@@ -53,8 +59,14 @@ namespace VUI_EvriLio
                     ServicePointManager.SecurityProtocol = SecurityProtocolType.Tls12;
                     TramitesMunicipales_DES.Incident_des DatosSelecionados = new TramitesMunicipales_DES.Incident_des();
                     DatosSelecionados = ConsultarDatosPatente(pm_referencia, pm_Ambiente);
+                    if (!string.IsNullOrEmpty(DatosSelecionados.NumeroPatente))
+                    {
+                        objRespuesta.CodigoDevolucion = "Error: " + DatosSelecionados.NumeroPatente;
+                        return objRespuesta;
+                    }
                     TramitesMunicipales_DES.TramitesMunicipalesClient endPoint = new TramitesMunicipales_DES.TramitesMunicipalesClient();
                     TramitesMunicipales_DES.Resultado objResultado = endPoint.RegistroPatente(DatosSelecionados);
+                    endPoint.Close();
                     objRespuesta.resultado = objResultado.DataRespuesta;
                     objRespuesta.CodigoDevolucion = objResultado.Respuesta;
                 }
@@ -285,6 +297,7 @@ namespace VUI_EvriLio
             }
             catch (Exception ex)
             {
+                sqlDatosMuniIxlevik.Connection?.Close();
                 objTramitesMunicipales_DES.NumeroPatente = ex.ToString();
                 return objTramitesMunicipales_DES;
             }
@@ -295,7 +308,7 @@ namespace VUI_EvriLio
 
         //Webmethod para ambiente produccion
         [WebMethod]
-        public TramitesMunicipales_PROD.Incident ConsultarDatos_PROD(string pm_RefBase)
+        public TramitesMunicipales_PROD.Incident ConsultarDatos_PROD(string pm_RefBase, string pm_UserToken, string pm_PassToken)
         {
             string Ambiente = "PROD";
             SqlCommand sqlDatosMuniIxlevik = new SqlCommand();
@@ -311,6 +324,15 @@ namespace VUI_EvriLio
             List<TramitesMunicipales_PROD.ActividadEconomica> listActividadEconomica = new List<TramitesMunicipales_PROD.ActividadEconomica>();
             try
             {
+                //Validacion de Token
+                var Token = m_ObtenerToken(Ambiente, pm_UserToken, pm_PassToken);
+                if (!m_ValidarToken(Ambiente, Token))
+                {
+                    objTramitesMunicipales.NumeroPatente = "Error: Token no válido";
+                    return objTramitesMunicipales;
+                }
+                //Fin del proceso de validacion
+
                 sqlDatosMuniIxlevik.CommandType = CommandType.StoredProcedure;
                 sqlDatosMuniIxlevik.CommandText = "sp_DatosMuniIxlevik";
                 sqlDatosMuniIxlevik.Connection = objConexion.m_ObtenerConexionAmbiente(Ambiente);
@@ -519,6 +541,7 @@ namespace VUI_EvriLio
             }
             catch (Exception ex)
             {
+                sqlDatosMuniIxlevik.Connection?.Close();
                 objTramitesMunicipales.NumeroPatente = ex.ToString();
                 return objTramitesMunicipales;
             }
@@ -555,6 +578,7 @@ namespace VUI_EvriLio
                     ServicePointManager.SecurityProtocol = SecurityProtocolType.Tls12;
                     TramitesMunicipales_PROD.TramitesMunicipalesClient endPoint = new TramitesMunicipales_PROD.TramitesMunicipalesClient();
                     TramitesMunicipales_PROD.ResultadoEstado ObjRespuesta = endPoint.GetEstadoTramite(pm_IdTramite);
+                    endPoint.Close();
                     objGetEstadoWeb.Estado = ObjRespuesta.Estado;
                     objGetEstadoWeb.Comentarios = ObjRespuesta.Comentarios;
                     objGetEstadoWeb.Patente = ObjRespuesta.Patente;
@@ -583,6 +607,7 @@ namespace VUI_EvriLio
                     ServicePointManager.SecurityProtocol = SecurityProtocolType.Tls12;
                     TramitesMunicipales_DES.TramitesMunicipalesClient endPoint = new TramitesMunicipales_DES.TramitesMunicipalesClient();
                     TramitesMunicipales_DES.ResultadoEstado ObjRespuesta = endPoint.GetEstadoTramite(pm_IdTramite);
+                    endPoint.Close();
                     objGetEstadoWeb.Estado = ObjRespuesta.Estado;
                     objGetEstadoWeb.Comentarios = ObjRespuesta.Comentarios;
                     objGetEstadoWeb.Patente = ObjRespuesta.Patente;
@@ -634,6 +659,7 @@ namespace VUI_EvriLio
                     TramitesMunicipales_PROD.Resultado objResultado = new TramitesMunicipales_PROD.Resultado();
                     TramitesMunicipales_PROD.TramitesMunicipalesClient endPoint = new TramitesMunicipales_PROD.TramitesMunicipalesClient();
                     objResultado = endPoint.ConstanciaAlDia(pm_Identificador);
+                    endPoint.Close();
                     if (objResultado.Respuesta == "OK")
                     {
                         objRespuesta = JsonConvert.DeserializeObject<cls_RespuestaMorosidad>(objResultado.DataRespuesta);
@@ -651,6 +677,7 @@ namespace VUI_EvriLio
                     TramitesMunicipales_DES.Resultado objResultado = new TramitesMunicipales_DES.Resultado();
                     TramitesMunicipales_DES.TramitesMunicipalesClient endPoint = new TramitesMunicipales_DES.TramitesMunicipalesClient();
                     objResultado = endPoint.ConstanciaAlDia(pm_Identificador);
+                    endPoint.Close();
                     if (objResultado.Respuesta == "OK")
                     {
                         objRespuesta = JsonConvert.DeserializeObject<cls_RespuestaMorosidad>(objResultado.DataRespuesta);
@@ -683,6 +710,7 @@ namespace VUI_EvriLio
                 TramitesMunicipales_PROD.Resultado objResultado = new TramitesMunicipales_PROD.Resultado();
                 TramitesMunicipales_PROD.TramitesMunicipalesClient endPoint = new TramitesMunicipales_PROD.TramitesMunicipalesClient();
                 objResultado = endPoint.ObtenerCatalogo("5");
+                endPoint.Close();
                 if (objResultado.Respuesta == "OK")
                 {
                     lstRequisito = JsonConvert.DeserializeObject<List<cls_Catalogo>>(objResultado.DataRespuesta);
@@ -704,6 +732,7 @@ namespace VUI_EvriLio
                     TramitesMunicipales_DES.Resultado objResultado = new TramitesMunicipales_DES.Resultado();
                     TramitesMunicipales_DES.TramitesMunicipalesClient endPoint = new TramitesMunicipales_DES.TramitesMunicipalesClient();
                     objResultado = endPoint.ObtenerCatalogo("5");
+                    endPoint.Close();
                     if (objResultado.Respuesta == "OK")
                     {
                         lstRequisito = JsonConvert.DeserializeObject<List<cls_Catalogo>>(objResultado.DataRespuesta);

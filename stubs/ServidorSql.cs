@@ -3,6 +3,7 @@
 // calls of stored procedures with NVARCHAR parameters. A procedure answers the rows of sql.json listed under
 // its name whose columns named like its parameters (without the @, case-insensitive) equal the values passed.
 // Column types follow the values: text nvarchar, whole numbers int, dates (yyyy-MM-dd) datetime, null NULL.
+// A chosen row with an "ErrorSql" text makes the procedure raise that error (50000) instead of answering rows.
 using System.Net;
 using System.Net.Sockets;
 using System.Text;
@@ -159,6 +160,8 @@ class ServidorSql
             return Error(2812, "Could not find stored procedure '" + procedimiento + "'.");
         JsonElement[] elegidas = filas.Where(f => parametros.All(p =>
             f.EnumerateObject().Any(c => c.Name.Equals(p.Key, StringComparison.OrdinalIgnoreCase) && Texto(c.Value) == p.Value))).ToArray();
+        foreach (JsonElement fila in elegidas)
+            if (fila.TryGetProperty("ErrorSql", out JsonElement error)) return Error(50000, error.GetString());
         return Resultado(filas, elegidas);
     }
 
@@ -191,7 +194,7 @@ class ServidorSql
     {
         List<(string Nombre, byte Tipo)> columnas = new();
         foreach (JsonElement fila in todas)
-            foreach (JsonProperty c in fila.EnumerateObject())
+            foreach (JsonProperty c in fila.EnumerateObject().Where(c => c.Name != "ErrorSql"))
             {
                 int i = columnas.FindIndex(x => x.Nombre == c.Name);
                 byte tipo = c.Value.ValueKind switch

@@ -24,6 +24,18 @@ namespace VUI_EvriLio.Tests
                 "pm_Ambiente", ambiente, "pm_UserToken", Usuario, "pm_PassToken", Clave, "pm_Referencia", "VUI-2026-0001");
             Assert.Equal("Recibido", estado.Valor("Estado"));
             Assert.Equal("Sin documento", estado.Valor("CodigoDevolucion"));
+
+            //Un error de la base de datos se responde, no se registra, y no deja conexiones abiertas.
+            int conexiones = Soap.ConexionesSql();
+            for (int i = 0; i < 3; i++)
+            {
+                var fallido = Soap.Llamar("Service1.asmx", "m_RegistroPatente",
+                    "pm_referencia", "VUI-2026-0003", "pm_Ambiente", ambiente, "pm_UserToken", Usuario, "pm_PassToken", Clave);
+                Assert.StartsWith("Error: ", fallido.Valor("CodigoDevolucion"));
+                Assert.Contains("Conversion failed", fallido.Valor("CodigoDevolucion"));
+                Assert.Null(fallido.Valor("resultado"));
+            }
+            Assert.True(Soap.ConexionesSql() <= conexiones + 1);
         }
 
         [Theory]
@@ -90,6 +102,16 @@ namespace VUI_EvriLio.Tests
             var ninguno = Soap.Llamar("ConsultarDocumento.asmx", "m_DocumentosIxlevik",
                 "pm_Ambiente", ambiente, "pm_Referencia", "VUI-2026-0001", "pm_RequisitoID", "3").Elements().Single();
             Assert.Equal("No se encontraron registros. ", ninguno.Valor("Nombre"));
+
+            //Un documento que Aura no tiene da el error, y la conexion con la base de datos se cierra igual.
+            int conexiones = Soap.ConexionesSql();
+            for (int i = 0; i < 3; i++)
+            {
+                var fallido = Soap.Llamar("ConsultarDocumento.asmx", "m_DocumentosIxlevik",
+                    "pm_Ambiente", ambiente, "pm_Referencia", "VUI-2026-0001", "pm_RequisitoID", "2").Elements().Single();
+                Assert.Equal("Error: No existe el documento 599.", fallido.Valor("Nombre"));
+            }
+            Assert.True(Soap.ConexionesSql() <= conexiones + 1);
         }
     }
 }

@@ -1,8 +1,12 @@
 using System;
 using System.Linq;
 using System.Net.Http;
+using System.Net.NetworkInformation;
 using System.Text;
 using System.Xml.Linq;
+
+//Las pruebas cuentan las conexiones abiertas con la base de datos: una a la vez.
+[assembly: Xunit.CollectionBehavior(DisableTestParallelization = true)]
 
 namespace VUI_EvriLio.Tests
 {
@@ -24,6 +28,13 @@ namespace VUI_EvriLio.Tests
             contenido.Headers.Add("SOAPAction", "\"http://tempuri.org/" + metodo + "\"");
             string respuesta = Cliente.PostAsync("http://127.0.0.1:8080/" + pagina, contenido).Result.Content.ReadAsStringAsync().Result;
             return XDocument.Parse(respuesta).Descendants(Tns + metodo + "Result").Single();
+        }
+
+        //Conexiones TCP establecidas con el stand-in de SQL Server (del sitio y de las pruebas).
+        public static int ConexionesSql()
+        {
+            return IPGlobalProperties.GetIPGlobalProperties().GetActiveTcpConnections()
+                .Count(c => c.RemoteEndPoint.Port == 14330 && c.State == TcpState.Established);
         }
 
         public static string Valor(this XElement elemento, string nombre)
