@@ -22,7 +22,7 @@ namespace VUI_EvriLio
         [WebMethod]
         public List<cls_Contenido> m_DocumentosIxlevik(string pm_Ambiente, string pm_Referencia, string pm_RequisitoID)
         {
-            List<cls_Contenido> cit_Lineas = new List<cls_Contenido>();
+            List<cls_Contenido> listDocumentos = new List<cls_Contenido>();
             SqlCommand cmd = new SqlCommand();
             try
             {
@@ -38,33 +38,33 @@ namespace VUI_EvriLio
                 {
                     while (dr.Read())
                     {
-                        cls_Contenido lcls_Documento = new cls_Contenido();
+                        cls_Contenido objDocumento = new cls_Contenido();
 
-                        lcls_Documento.Nombre = dr["Nombre"].ToString();
-                        lcls_Documento.Extension = dr["Extension"].ToString();
-                        lcls_Documento.Contenido = Convert.FromBase64String(Aura.m_ConsultarDocumento(Convert.ToInt32(dr["ID"]), pm_Ambiente));
+                        objDocumento.Nombre = dr["Nombre"].ToString();
+                        objDocumento.Extension = dr["Extension"].ToString();
+                        objDocumento.Contenido = Convert.FromBase64String(Aura.m_ConsultarDocumento(Convert.ToInt32(dr["ID"]), pm_Ambiente));
 
-                        cit_Lineas.Add(lcls_Documento);
+                        listDocumentos.Add(objDocumento);
                     }
                 }
                 else
                 {
-                    cls_Contenido lcls_Documento = new cls_Contenido();
-                    lcls_Documento.Nombre = "No se encontraron registros. ";
-                    cit_Lineas.Add(lcls_Documento);
+                    cls_Contenido objDocumento = new cls_Contenido();
+                    objDocumento.Nombre = "No se encontraron registros. ";
+                    listDocumentos.Add(objDocumento);
                 }
                 cmd.Connection.Close();
                 cmd.Parameters.Clear();
 
             }
-            catch (Exception sqlError)
+            catch (Exception ex)
             {
                 cmd.Connection?.Close();
-                cls_Contenido lcls_Documento = new cls_Contenido();
-                lcls_Documento.Nombre = "Error: " + sqlError.Message;
-                cit_Lineas.Add(lcls_Documento);
+                cls_Contenido objDocumento = new cls_Contenido();
+                objDocumento.Nombre = "Error: " + ex.Message;
+                listDocumentos.Add(objDocumento);
             }
-            return cit_Lineas;
+            return listDocumentos;
         }
     }
 }

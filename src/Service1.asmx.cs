@@ -89,7 +89,7 @@ namespace VUI_EvriLio
             SqlCommand getRepresentantesLegales = new SqlCommand();
             SqlCommand getActividadEconomica = new SqlCommand();
 
-            cls_Conexion objDatoas = new cls_Conexion();
+            cls_Conexion objConexionAmbiente = new cls_Conexion();
 
             TramitesMunicipales_DES.Incident_des objTramitesMunicipales_DES = new TramitesMunicipales_DES.Incident_des();
 
@@ -101,136 +101,136 @@ namespace VUI_EvriLio
             {
                 sqlDatosMuniIxlevik.CommandType = CommandType.StoredProcedure;
                 sqlDatosMuniIxlevik.CommandText = "sp_DatosMuniIxlevik";
-                sqlDatosMuniIxlevik.Connection = objDatoas.m_ObtenerConexionAmbiente(pm_Ambiente);
+                sqlDatosMuniIxlevik.Connection = objConexionAmbiente.m_ObtenerConexionAmbiente(pm_Ambiente);
                 sqlDatosMuniIxlevik.Parameters.Add("@referencia", SqlDbType.NVarChar).Value = pm_RefBase;
 
-                SqlDataReader drArchivos = sqlDatosMuniIxlevik.ExecuteReader();
+                SqlDataReader drDatos = sqlDatosMuniIxlevik.ExecuteReader();
 
-                while (drArchivos.Read())
+                while (drDatos.Read())
                 {
-                    cls_DatosIxlevik objTrja = new cls_DatosIxlevik
+                    cls_DatosIxlevik objDatos = new cls_DatosIxlevik
                     {
                         //Pestaña Datos de la Solicitud
-                        ID = drArchivos["ID"].ToString(),
-                        Referencia = drArchivos["Referencia"].ToString(),
-                        NombreComercial = drArchivos["NombreComercial"].ToString(),
-                        TipoSolicitante = drArchivos["TipoSolicitante"].ToString(),
-                        TipoIdentificacion = drArchivos["TipoIdentificacion"].ToString(),
-                        Identificacion = drArchivos["Identificacion"].ToString(),
-                        Direccion = drArchivos["Direccion"].ToString(),
+                        ID = drDatos["ID"].ToString(),
+                        Referencia = drDatos["Referencia"].ToString(),
+                        NombreComercial = drDatos["NombreComercial"].ToString(),
+                        TipoSolicitante = drDatos["TipoSolicitante"].ToString(),
+                        TipoIdentificacion = drDatos["TipoIdentificacion"].ToString(),
+                        Identificacion = drDatos["Identificacion"].ToString(),
+                        Direccion = drDatos["Direccion"].ToString(),
                         //Datos del Solicitante
-                        NombreSolicitante = drArchivos["NombreSolicitante"].ToString(),
-                        CorreoElectronico = drArchivos["CorreoElectronico"].ToString(),
-                        TelefonoMovil = drArchivos["TelefonoMovil"].ToString(),
-                        TelefonoTrabajoHabitacion = drArchivos["TelefonoTrabajoHabitacion"].ToString(),
-                        Email = drArchivos["Email"].ToString(),
+                        NombreSolicitante = drDatos["NombreSolicitante"].ToString(),
+                        CorreoElectronico = drDatos["CorreoElectronico"].ToString(),
+                        TelefonoMovil = drDatos["TelefonoMovil"].ToString(),
+                        TelefonoTrabajoHabitacion = drDatos["TelefonoTrabajoHabitacion"].ToString(),
+                        Email = drDatos["Email"].ToString(),
                         //Dirección Fiscal del Solicitante
-                        Provincia = drArchivos["Provincia"].ToString(),
-                        Canton = drArchivos["Canton"].ToString(),
-                        Distrito = drArchivos["Distrito"].ToString(),
-                        Avenida = drArchivos["Avenida"].ToString(),
-                        Calle = drArchivos["Calle"].ToString(),
-                        Edificio = drArchivos["Edificio"].ToString(),
-                        Piso = drArchivos["Piso"].ToString(),
+                        Provincia = drDatos["Provincia"].ToString(),
+                        Canton = drDatos["Canton"].ToString(),
+                        Distrito = drDatos["Distrito"].ToString(),
+                        Avenida = drDatos["Avenida"].ToString(),
+                        Calle = drDatos["Calle"].ToString(),
+                        Edificio = drDatos["Edificio"].ToString(),
+                        Piso = drDatos["Piso"].ToString(),
                         //Datos Generales de la Solicitud
-                        DireccionLocalComercial = drArchivos["DireccionLocalComercial"].ToString(),
-                        SitioWeb = drArchivos["SitioWeb"].ToString(),
-                        ApartadoPostal = drArchivos["ApartadoPostal"].ToString(),
-                        FrentePropiedad = drArchivos["FrentePropiedad"].ToString(),
-                        AreaTotal = drArchivos["AreaTotal"].ToString(),
-                        Plano = drArchivos["Plano"].ToString(),
-                        Finca = drArchivos["Finca"].ToString(),
-                        Duplicado = drArchivos["Duplicado"] != DBNull.Value ? drArchivos["Duplicado"].ToString() : "0",
-                        Horizontal = drArchivos["Horizontal"] != DBNull.Value ? drArchivos["Horizontal"].ToString() : "0",
-                        Derecho = drArchivos["Derecho"].ToString(),
-                        NumeroExoneracion = drArchivos["NumeroExoneracion"].ToString(),
-                        NumeroPoliza = drArchivos["NumeroPoliza"].ToString(),
-                        FechaInicioActividad = drArchivos["FechaInicioActividad"] == DBNull.Value
+                        DireccionLocalComercial = drDatos["DireccionLocalComercial"].ToString(),
+                        SitioWeb = drDatos["SitioWeb"].ToString(),
+                        ApartadoPostal = drDatos["ApartadoPostal"].ToString(),
+                        FrentePropiedad = drDatos["FrentePropiedad"].ToString(),
+                        AreaTotal = drDatos["AreaTotal"].ToString(),
+                        Plano = drDatos["Plano"].ToString(),
+                        Finca = drDatos["Finca"].ToString(),
+                        Duplicado = drDatos["Duplicado"] != DBNull.Value ? drDatos["Duplicado"].ToString() : "0",
+                        Horizontal = drDatos["Horizontal"] != DBNull.Value ? drDatos["Horizontal"].ToString() : "0",
+                        Derecho = drDatos["Derecho"].ToString(),
+                        NumeroExoneracion = drDatos["NumeroExoneracion"].ToString(),
+                        NumeroPoliza = drDatos["NumeroPoliza"].ToString(),
+                        FechaInicioActividad = drDatos["FechaInicioActividad"] == DBNull.Value
                                                  ? (string)null
-                                                 : ((DateTime)drArchivos["FechaInicioActividad"]).ToString("yyyy-MM-dd"),
+                                                 : ((DateTime)drDatos["FechaInicioActividad"]).ToString("yyyy-MM-dd"),
                         //Otros
-                        NumeroEmpleados = drArchivos["NumeroEmpleados"].ToString(),
-                        CondicionesLocal = drArchivos["CondicionesLocal"].ToString(),
-                        EstimacionMensualVentas = drArchivos["EstimacionMensualVentas"].ToString(),
-                        Inventarios = drArchivos["Inventarios"].ToString(),
-                        Ubicacion = drArchivos["Ubicacion"].ToString(),
-                        RetirarEn = drArchivos["RetirarEn"].ToString()
+                        NumeroEmpleados = drDatos["NumeroEmpleados"].ToString(),
+                        CondicionesLocal = drDatos["CondicionesLocal"].ToString(),
+                        EstimacionMensualVentas = drDatos["EstimacionMensualVentas"].ToString(),
+                        Inventarios = drDatos["Inventarios"].ToString(),
+                        Ubicacion = drDatos["Ubicacion"].ToString(),
+                        RetirarEn = drDatos["RetirarEn"].ToString()
                     };
-                    listDatos.Add(objTrja);
+                    listDatos.Add(objDatos);
                 }
-                objDatoas.m_ObtenerConexionAmbiente(pm_Ambiente).Close();
+                objConexionAmbiente.m_ObtenerConexionAmbiente(pm_Ambiente).Close();
 
                 getActividadEconomica.CommandType = CommandType.StoredProcedure;
                 getActividadEconomica.CommandText = "sp_DatosUsosuelo_CVP";
-                getActividadEconomica.Connection = objDatoas.m_ObtenerConexionAmbiente(pm_Ambiente);
+                getActividadEconomica.Connection = objConexionAmbiente.m_ObtenerConexionAmbiente(pm_Ambiente);
 
                 getActividadEconomica.Parameters.Add("@RefBase", SqlDbType.NVarChar).Value = pm_RefBase;
 
-                drArchivos = getActividadEconomica.ExecuteReader();
-                while (drArchivos.Read())
+                drDatos = getActividadEconomica.ExecuteReader();
+                while (drDatos.Read())
                 {
                     TramitesMunicipales_DES.ActividadEconomica_des objActividadEconomica = new TramitesMunicipales_DES.ActividadEconomica_des
                     {
-                        Mun_CodigoCAER = Truncar(drArchivos["codigo_actividad"].ToString()),
-                        Sector = drArchivos["Sector"].ToString(),
-                        SubSector = drArchivos["Subsector"].ToString(),
-                        Actividad = drArchivos["NombreActividad"].ToString(),
+                        Mun_CodigoCAER = Truncar(drDatos["codigo_actividad"].ToString()),
+                        Sector = drDatos["Sector"].ToString(),
+                        SubSector = drDatos["Subsector"].ToString(),
+                        Actividad = drDatos["NombreActividad"].ToString(),
                         EsActividadPrimaria = true
                     };
                     listActividadEconomica.Add(objActividadEconomica);
                 }
-                objDatoas.m_ObtenerConexionAmbiente(pm_Ambiente).Close();
+                objConexionAmbiente.m_ObtenerConexionAmbiente(pm_Ambiente).Close();
 
                 getRequisitos.CommandType = CommandType.StoredProcedure;
                 getRequisitos.CommandText = "sp_GetRequisitos";      
-                getRequisitos.Connection = objDatoas.m_ObtenerConexionAmbiente(pm_Ambiente);
+                getRequisitos.Connection = objConexionAmbiente.m_ObtenerConexionAmbiente(pm_Ambiente);
 
                 getRequisitos.Parameters.Add("@Referencia", SqlDbType.NVarChar).Value = pm_RefBase;
 
-                drArchivos = getRequisitos.ExecuteReader();
-                while (drArchivos.Read())
+                drDatos = getRequisitos.ExecuteReader();
+                while (drDatos.Read())
                 {
-                    object pm_Integrado = drArchivos["Imagen"];
+                    object pm_Integrado = drDatos["Imagen"];
                     TramitesMunicipales_DES.Requisito_des objRequisitos = new TramitesMunicipales_DES.Requisito_des
                     {
-                        RequisitoID = (drArchivos["RequisitoID"].ToString()),
-                        Nombre = (drArchivos["Nombre"] == DBNull.Value) ? null : (drArchivos["Nombre"].ToString()),
+                        RequisitoID = (drDatos["RequisitoID"].ToString()),
+                        Nombre = (drDatos["Nombre"] == DBNull.Value) ? null : (drDatos["Nombre"].ToString()),
                         Referencia = pm_RefBase,
                         Ambiente = pm_Ambiente,
                         Integrado = pm_Integrado != DBNull.Value ? "si" : "no"
                     };
                     listRequisitos.Add(objRequisitos);
                 }
-                objDatoas.m_ObtenerConexionAmbiente(pm_Ambiente).Close();
+                objConexionAmbiente.m_ObtenerConexionAmbiente(pm_Ambiente).Close();
 
                 getRepresentantesLegales.CommandType = CommandType.StoredProcedure;
                 getRepresentantesLegales.CommandText = "sp_GetRepresentantesLegales";
-                getRepresentantesLegales.Connection = objDatoas.m_ObtenerConexionAmbiente(pm_Ambiente);
+                getRepresentantesLegales.Connection = objConexionAmbiente.m_ObtenerConexionAmbiente(pm_Ambiente);
 
                 getRepresentantesLegales.Parameters.Add("@Referencia", SqlDbType.NVarChar).Value = pm_RefBase;
 
-                drArchivos = getRepresentantesLegales.ExecuteReader();
-                while (drArchivos.Read())
+                drDatos = getRepresentantesLegales.ExecuteReader();
+                while (drDatos.Read())
                 {
                     TramitesMunicipales_DES.Representante_des objRepresentantes = new TramitesMunicipales_DES.Representante_des
                     {                       
          
-                        TipoRepresentante = drArchivos["TipoIdentificacion"].ToString(),
+                        TipoRepresentante = drDatos["TipoIdentificacion"].ToString(),
                         TipoPersona = "F",
-                        TipoIdentificacion = drArchivos["TipoIdentificacion"].ToString(),
-                        Identificacion = drArchivos["Identificacion"].ToString(),
-                        NombreCompleto = drArchivos["NombreRepresentante"].ToString(),
-                        CorreoElectronico = drArchivos["CorreoElectronico"].ToString(),
-                        TelefonoMovil = drArchivos["Telefono"].ToString(),
+                        TipoIdentificacion = drDatos["TipoIdentificacion"].ToString(),
+                        Identificacion = drDatos["Identificacion"].ToString(),
+                        NombreCompleto = drDatos["NombreRepresentante"].ToString(),
+                        CorreoElectronico = drDatos["CorreoElectronico"].ToString(),
+                        TelefonoMovil = drDatos["Telefono"].ToString(),
                         TelefonoTrabajoHabitacion = "0",
-                        Provincia = drArchivos["Provincia"].ToString(),
-                        Canton = drArchivos["Canton"].ToString(),
-                        Distrito = drArchivos["Distrito"].ToString(),
-                        DireccionFiscal = drArchivos["Direccion"].ToString(),
+                        Provincia = drDatos["Provincia"].ToString(),
+                        Canton = drDatos["Canton"].ToString(),
+                        Distrito = drDatos["Distrito"].ToString(),
+                        DireccionFiscal = drDatos["Direccion"].ToString(),
                     };
                     listRepresentantes.Add(objRepresentantes);
                 }
-                objDatoas.m_ObtenerConexionAmbiente(pm_Ambiente).Close();                
+                objConexionAmbiente.m_ObtenerConexionAmbiente(pm_Ambiente).Close();                
 
                 foreach (cls_DatosIxlevik INFO in listDatos)
                 {
@@ -277,7 +277,7 @@ namespace VUI_EvriLio
                         IdPredial = ObtenerIDPredial(INFO.Distrito, INFO.Finca, INFO.Duplicado, INFO.Horizontal),
 
                         //Derecho predial
-                        Derecho = cero_izp(INFO.Derecho, 3),
+                        Derecho = CerosIzquierda(INFO.Derecho, 3),
 
                         //Tipo de persona
                         TipoPersona = INFO.TipoSolicitante,
@@ -339,59 +339,59 @@ namespace VUI_EvriLio
 
                 sqlDatosMuniIxlevik.Parameters.Add("@referencia", SqlDbType.NVarChar).Value = pm_RefBase;
 
-                SqlDataReader drArchivos = sqlDatosMuniIxlevik.ExecuteReader();
+                SqlDataReader drDatos = sqlDatosMuniIxlevik.ExecuteReader();
 
-                while (drArchivos.Read())
+                while (drDatos.Read())
                 {
-                    cls_DatosIxlevik objTrja = new cls_DatosIxlevik
+                    cls_DatosIxlevik objDatos = new cls_DatosIxlevik
                     {
                         //Pestaña Datos de la Solicitud
-                        ID = drArchivos["ID"].ToString(),
-                        Referencia = drArchivos["Referencia"].ToString(),
-                        NombreComercial = drArchivos["NombreComercial"].ToString(),
-                        TipoSolicitante = drArchivos["TipoSolicitante"].ToString(),
-                        TipoIdentificacion = drArchivos["TipoIdentificacion"].ToString(),
-                        Identificacion = drArchivos["Identificacion"].ToString(),
-                        Direccion = drArchivos["Direccion"].ToString(),
+                        ID = drDatos["ID"].ToString(),
+                        Referencia = drDatos["Referencia"].ToString(),
+                        NombreComercial = drDatos["NombreComercial"].ToString(),
+                        TipoSolicitante = drDatos["TipoSolicitante"].ToString(),
+                        TipoIdentificacion = drDatos["TipoIdentificacion"].ToString(),
+                        Identificacion = drDatos["Identificacion"].ToString(),
+                        Direccion = drDatos["Direccion"].ToString(),
                         //Datos del Solicitante
-                        NombreSolicitante = drArchivos["NombreSolicitante"].ToString(),
-                        CorreoElectronico = drArchivos["CorreoElectronico"].ToString(),
-                        TelefonoMovil = drArchivos["TelefonoMovil"].ToString(),
-                        TelefonoTrabajoHabitacion = drArchivos["TelefonoTrabajoHabitacion"].ToString(),
-                        Email = drArchivos["Email"].ToString(),
+                        NombreSolicitante = drDatos["NombreSolicitante"].ToString(),
+                        CorreoElectronico = drDatos["CorreoElectronico"].ToString(),
+                        TelefonoMovil = drDatos["TelefonoMovil"].ToString(),
+                        TelefonoTrabajoHabitacion = drDatos["TelefonoTrabajoHabitacion"].ToString(),
+                        Email = drDatos["Email"].ToString(),
                         //Dirección Fiscal del Solicitante
-                        Provincia = drArchivos["Provincia"].ToString(),
-                        Canton = drArchivos["Canton"].ToString(),
-                        Distrito = drArchivos["Distrito"].ToString(),
-                        Avenida = drArchivos["Avenida"].ToString(),
-                        Calle = drArchivos["Calle"].ToString(),
-                        Edificio = drArchivos["Edificio"].ToString(),
-                        Piso = drArchivos["Piso"].ToString(),
+                        Provincia = drDatos["Provincia"].ToString(),
+                        Canton = drDatos["Canton"].ToString(),
+                        Distrito = drDatos["Distrito"].ToString(),
+                        Avenida = drDatos["Avenida"].ToString(),
+                        Calle = drDatos["Calle"].ToString(),
+                        Edificio = drDatos["Edificio"].ToString(),
+                        Piso = drDatos["Piso"].ToString(),
                         //Datos Generales de la Solicitud
-                        DireccionLocalComercial = drArchivos["DireccionLocalComercial"].ToString(),
-                        SitioWeb = drArchivos["SitioWeb"].ToString(),
-                        ApartadoPostal = drArchivos["ApartadoPostal"].ToString(),
-                        FrentePropiedad = drArchivos["FrentePropiedad"].ToString(),
-                        AreaTotal = drArchivos["AreaTotal"].ToString(),
-                        Plano = drArchivos["Plano"].ToString(),
-                        Finca = drArchivos["Finca"].ToString(),
-                        Duplicado = drArchivos["Duplicado"] != DBNull.Value ? drArchivos["Duplicado"].ToString() : "0",
-                        Horizontal = drArchivos["Horizontal"] != DBNull.Value ? drArchivos["Horizontal"].ToString() : "0",
-                        Derecho = drArchivos["Derecho"].ToString(),
-                        NumeroExoneracion = drArchivos["NumeroExoneracion"].ToString(),
-                        NumeroPoliza = drArchivos["NumeroPoliza"].ToString(),
-                        FechaInicioActividad = drArchivos["FechaInicioActividad"] == DBNull.Value
+                        DireccionLocalComercial = drDatos["DireccionLocalComercial"].ToString(),
+                        SitioWeb = drDatos["SitioWeb"].ToString(),
+                        ApartadoPostal = drDatos["ApartadoPostal"].ToString(),
+                        FrentePropiedad = drDatos["FrentePropiedad"].ToString(),
+                        AreaTotal = drDatos["AreaTotal"].ToString(),
+                        Plano = drDatos["Plano"].ToString(),
+                        Finca = drDatos["Finca"].ToString(),
+                        Duplicado = drDatos["Duplicado"] != DBNull.Value ? drDatos["Duplicado"].ToString() : "0",
+                        Horizontal = drDatos["Horizontal"] != DBNull.Value ? drDatos["Horizontal"].ToString() : "0",
+                        Derecho = drDatos["Derecho"].ToString(),
+                        NumeroExoneracion = drDatos["NumeroExoneracion"].ToString(),
+                        NumeroPoliza = drDatos["NumeroPoliza"].ToString(),
+                        FechaInicioActividad = drDatos["FechaInicioActividad"] == DBNull.Value
                                                  ? (string)null
-                                                 : ((DateTime)drArchivos["FechaInicioActividad"]).ToString("yyyy-MM-dd"),
+                                                 : ((DateTime)drDatos["FechaInicioActividad"]).ToString("yyyy-MM-dd"),
                         //Otros
-                        NumeroEmpleados = drArchivos["NumeroEmpleados"].ToString(),
-                        CondicionesLocal = drArchivos["CondicionesLocal"].ToString(),
-                        EstimacionMensualVentas = drArchivos["EstimacionMensualVentas"].ToString(),
-                        Inventarios = drArchivos["Inventarios"].ToString(),
-                        Ubicacion = drArchivos["Ubicacion"].ToString(),
-                        RetirarEn = drArchivos["RetirarEn"].ToString()
+                        NumeroEmpleados = drDatos["NumeroEmpleados"].ToString(),
+                        CondicionesLocal = drDatos["CondicionesLocal"].ToString(),
+                        EstimacionMensualVentas = drDatos["EstimacionMensualVentas"].ToString(),
+                        Inventarios = drDatos["Inventarios"].ToString(),
+                        Ubicacion = drDatos["Ubicacion"].ToString(),
+                        RetirarEn = drDatos["RetirarEn"].ToString()
                     };
-                    listDatos.Add(objTrja);
+                    listDatos.Add(objDatos);
                 }
                 objConexion.m_ObtenerConexionAmbiente(Ambiente).Close();
 
@@ -403,16 +403,16 @@ namespace VUI_EvriLio
 
                 getActividadEconomica.Parameters.Add("@RefBase", SqlDbType.NVarChar).Value = pm_RefBase;
 
-                drArchivos = getActividadEconomica.ExecuteReader();
+                drDatos = getActividadEconomica.ExecuteReader();
 
-                while (drArchivos.Read())
+                while (drDatos.Read())
                 {
                     TramitesMunicipales_PROD.ActividadEconomica objActividadEconomica = new TramitesMunicipales_PROD.ActividadEconomica
                     {
-                        Mun_CodigoCAER = Truncar(drArchivos["codigo_actividad"].ToString()),
-                        Sector = drArchivos["Sector"].ToString(),
-                        SubSector = drArchivos["Subsector"].ToString(),
-                        Actividad = drArchivos["NombreActividad"].ToString(),
+                        Mun_CodigoCAER = Truncar(drDatos["codigo_actividad"].ToString()),
+                        Sector = drDatos["Sector"].ToString(),
+                        SubSector = drDatos["Subsector"].ToString(),
+                        Actividad = drDatos["NombreActividad"].ToString(),
                         EsActividadPrimaria = true
                     };
                     listActividadEconomica.Add(objActividadEconomica);
@@ -427,14 +427,14 @@ namespace VUI_EvriLio
 
                 getRequisitos.Parameters.Add("@Referencia", SqlDbType.NVarChar).Value = pm_RefBase;
 
-                drArchivos = getRequisitos.ExecuteReader();
-                while (drArchivos.Read())
+                drDatos = getRequisitos.ExecuteReader();
+                while (drDatos.Read())
                 {
-                    object pm_Integrado = drArchivos["Imagen"];
+                    object pm_Integrado = drDatos["Imagen"];
                     TramitesMunicipales_PROD.Requisito objRequisitos = new TramitesMunicipales_PROD.Requisito
                     {
-                        RequisitoID = (drArchivos["RequisitoID"].ToString()),
-                        Nombre = (drArchivos["Nombre"] == DBNull.Value) ? null : (drArchivos["Nombre"].ToString()),
+                        RequisitoID = (drDatos["RequisitoID"].ToString()),
+                        Nombre = (drDatos["Nombre"] == DBNull.Value) ? null : (drDatos["Nombre"].ToString()),
                         Referencia = pm_RefBase,
                         Ambiente = Ambiente,
                         Integrado = pm_Integrado != DBNull.Value ? "si" : "no"
@@ -451,23 +451,23 @@ namespace VUI_EvriLio
 
                 getRepresentantesLegales.Parameters.Add("@Referencia", SqlDbType.NVarChar).Value = pm_RefBase;
 
-                drArchivos = getRepresentantesLegales.ExecuteReader();
-                while (drArchivos.Read())
+                drDatos = getRepresentantesLegales.ExecuteReader();
+                while (drDatos.Read())
                 {
                     TramitesMunicipales_PROD.Representante objRepresentantes = new TramitesMunicipales_PROD.Representante
                     {
-                        TipoRepresentante = drArchivos["TipoIdentificacion"].ToString(),
+                        TipoRepresentante = drDatos["TipoIdentificacion"].ToString(),
                         TipoPersona = "F",
-                        TipoIdentificacion = drArchivos["TipoIdentificacion"].ToString(),
-                        Identificacion = drArchivos["Identificacion"].ToString(),
-                        NombreCompleto = drArchivos["NombreRepresentante"].ToString(),
-                        CorreoElectronico = drArchivos["CorreoElectronico"].ToString(),
-                        TelefonoMovil = drArchivos["Telefono"].ToString(),
+                        TipoIdentificacion = drDatos["TipoIdentificacion"].ToString(),
+                        Identificacion = drDatos["Identificacion"].ToString(),
+                        NombreCompleto = drDatos["NombreRepresentante"].ToString(),
+                        CorreoElectronico = drDatos["CorreoElectronico"].ToString(),
+                        TelefonoMovil = drDatos["Telefono"].ToString(),
                         TelefonoTrabajoHabitacion = "0",
-                        Provincia = drArchivos["Provincia"].ToString(),
-                        Canton = drArchivos["Canton"].ToString(),
-                        Distrito = drArchivos["Distrito"].ToString(),
-                        DireccionFiscal = drArchivos["Direccion"].ToString(),
+                        Provincia = drDatos["Provincia"].ToString(),
+                        Canton = drDatos["Canton"].ToString(),
+                        Distrito = drDatos["Distrito"].ToString(),
+                        DireccionFiscal = drDatos["Direccion"].ToString(),
                     };
                     listRepresentantes.Add(objRepresentantes);
                 }
@@ -521,7 +521,7 @@ namespace VUI_EvriLio
                         IdPredial = ObtenerIDPredial(INFO.Distrito, INFO.Finca, INFO.Duplicado, INFO.Horizontal),
 
                         //Derecho predial
-                        Derecho = cero_izp(INFO.Derecho, 3),
+                        Derecho = CerosIzquierda(INFO.Derecho, 3),
 
                         //Tipo de persona
                         TipoPersona = INFO.TipoSolicitante,
@@ -799,7 +799,7 @@ namespace VUI_EvriLio
                                             { "QUEBRADILLA", "11" },
                                         };
 
-            pm_Finca = cero_izp(pm_Finca, 7);
+            pm_Finca = CerosIzquierda(pm_Finca, 7);
             string idDistrito;
             if (distritos.TryGetValue(pm_Distrito, out string value))
             {
@@ -815,7 +815,7 @@ namespace VUI_EvriLio
             return idpredial;
 
         }
-        private static string cero_izp(string input, int minLength)
+        private static string CerosIzquierda(string input, int minLength)
         {
             if (input.Length < minLength)
             {
@@ -831,20 +831,20 @@ namespace VUI_EvriLio
             }
         }
 
-        public string Truncar(string version)
+        public string Truncar(string codigo)
         {
-            int lastDotIndex = version.LastIndexOf('.');
+            int lastDotIndex = codigo.LastIndexOf('.');
             if (lastDotIndex != -1)
             {
-                return version.Substring(0, lastDotIndex);
+                return codigo.Substring(0, lastDotIndex);
             }
-            return version; // Retorna la versión original si no se encuentra ningún punto
+            return codigo; // Retorna el código original si no se encuentra ningún punto
         }
 
         public string m_ObtenerToken(string pm_Ambiente, string pm_Usuario, string pm_Clave)
         {
             string ResToken = "";
-            cls_Token ObtenerToken = new cls_Token();
+            cls_Token objToken = new cls_Token();
             try
             {
                 if(pm_Ambiente == "PROD" && pm_Usuario == "56" && pm_Clave == "<CLAVE_SERVICIO>")
@@ -852,7 +852,7 @@ namespace VUI_EvriLio
                     pm_Usuario = "191";
                     pm_Clave = "<CLAVE_VUI>";
                 }
-                var task = Task.Run(() => ObtenerToken.m_Api_ObtenerToken(pm_Ambiente, pm_Usuario, pm_Clave));
+                var task = Task.Run(() => objToken.m_Api_ObtenerToken(pm_Ambiente, pm_Usuario, pm_Clave));
                 task.Wait();
                 ResToken = task.Result;
                 return ResToken;
@@ -866,10 +866,10 @@ namespace VUI_EvriLio
 
         public Boolean m_ValidarToken(string pm_Ambiente, string pm_Token)
         {
-            cls_Token ObtenerToken = new cls_Token();
+            cls_Token objToken = new cls_Token();
             try
             {
-                var task = Task.Run(() => ObtenerToken.m_ValidarToken(pm_Ambiente, pm_Token));
+                var task = Task.Run(() => objToken.m_ValidarToken(pm_Ambiente, pm_Token));
                 task.Wait();
                 return task.Result;
             }
@@ -882,10 +882,10 @@ namespace VUI_EvriLio
 
         public Boolean m_ValidarToken_Metodos(string pm_Ambiente, string pm_Token)
         {
-            cls_Token ObtenerToken = new cls_Token();
+            cls_Token objToken = new cls_Token();
             try
             {
-                var task = Task.Run(() => ObtenerToken.m_ValidarToken(pm_Ambiente, pm_Token));
+                var task = Task.Run(() => objToken.m_ValidarToken(pm_Ambiente, pm_Token));
                 task.Wait();
                 return task.Result;
             }
