@@ -39,8 +39,7 @@ namespace VUI_EvriLio
 
                 if (pm_Ambiente == "PROD")
                 {
-                    TramitesMunicipales_PROD.Incident DatosSelecionados = new TramitesMunicipales_PROD.Incident();
-                    DatosSelecionados = ConsultarDatos_PROD(pm_referencia, pm_UserToken, pm_PassToken);
+                    TramitesMunicipales_PROD.Incident DatosSelecionados = ConsultarDatos_PROD(pm_referencia, pm_UserToken, pm_PassToken);
                     if (!string.IsNullOrEmpty(DatosSelecionados.NumeroPatente))
                     {
                         objRespuesta.CodigoDevolucion = "Error: " + DatosSelecionados.NumeroPatente;
@@ -57,8 +56,7 @@ namespace VUI_EvriLio
                 {
                     //Ambiente de DESARROLLO
                     ServicePointManager.SecurityProtocol = SecurityProtocolType.Tls12;
-                    TramitesMunicipales_DES.Incident_des DatosSelecionados = new TramitesMunicipales_DES.Incident_des();
-                    DatosSelecionados = ConsultarDatosPatente(pm_referencia, pm_Ambiente);
+                    TramitesMunicipales_DES.Incident_des DatosSelecionados = ConsultarDatosPatente(pm_referencia, pm_Ambiente);
                     if (!string.IsNullOrEmpty(DatosSelecionados.NumeroPatente))
                     {
                         objRespuesta.CodigoDevolucion = "Error: " + DatosSelecionados.NumeroPatente;
@@ -146,7 +144,7 @@ namespace VUI_EvriLio
                         NumeroExoneracion = drDatos["NumeroExoneracion"].ToString(),
                         NumeroPoliza = drDatos["NumeroPoliza"].ToString(),
                         FechaInicioActividad = drDatos["FechaInicioActividad"] == DBNull.Value
-                                                 ? (string)null
+                                                 ? null
                                                  : ((DateTime)drDatos["FechaInicioActividad"]).ToString("yyyy-MM-dd"),
                         //Otros
                         NumeroEmpleados = drDatos["NumeroEmpleados"].ToString(),
@@ -250,8 +248,8 @@ namespace VUI_EvriLio
                         {
                             //Datos del solicitante.
                             TipoPersona = INFO.TipoSolicitante,
-                            TipoIdentificacion = INFO.TipoIdentificacion.ToString(),
-                            Identificacion = INFO.Identificacion.ToString(),                         
+                            TipoIdentificacion = INFO.TipoIdentificacion,
+                            Identificacion = INFO.Identificacion,                         
                             NombreRazonSocial = INFO.NombreSolicitante,
                             CorreoElectronico = INFO.CorreoElectronico,
                             TelefonoMovil = INFO.TelefonoMovil,
@@ -292,8 +290,6 @@ namespace VUI_EvriLio
                         ParaRetirarEn = "0"
                     };
                 }
-
-                var pm_Datos = JsonConvert.SerializeObject(objTramitesMunicipales_DES);
             }
             catch (Exception ex)
             {
@@ -381,7 +377,7 @@ namespace VUI_EvriLio
                         NumeroExoneracion = drDatos["NumeroExoneracion"].ToString(),
                         NumeroPoliza = drDatos["NumeroPoliza"].ToString(),
                         FechaInicioActividad = drDatos["FechaInicioActividad"] == DBNull.Value
-                                                 ? (string)null
+                                                 ? null
                                                  : ((DateTime)drDatos["FechaInicioActividad"]).ToString("yyyy-MM-dd"),
                         //Otros
                         NumeroEmpleados = drDatos["NumeroEmpleados"].ToString(),
@@ -493,8 +489,8 @@ namespace VUI_EvriLio
                         {
                             //Datos del solicitante.
                             TipoPersona = INFO.TipoSolicitante,
-                            TipoIdentificacion = INFO.TipoIdentificacion.ToString(),
-                            Identificacion = INFO.Identificacion.ToString(),                         
+                            TipoIdentificacion = INFO.TipoIdentificacion,
+                            Identificacion = INFO.Identificacion,                         
                             NombreRazonSocial = INFO.NombreSolicitante,
                             CorreoElectronico = INFO.CorreoElectronico,
                             TelefonoMovil = INFO.TelefonoMovil,
@@ -536,8 +532,6 @@ namespace VUI_EvriLio
                         ParaRetirarEn = "0"
                     };
                 }
-
-                var pm_Datos = JsonConvert.SerializeObject(objTramitesMunicipales);
             }
             catch (Exception ex)
             {
@@ -590,8 +584,7 @@ namespace VUI_EvriLio
                         //Obtenemos los datos de aura 
                         string pm_Nombre = objGetEstadoWeb.Estado + "_" + pm_Referencia + ".pdf";
                         cls_DatosProceso ObjDatoProceso = Aura.m_DatosProceso(pm_Ambiente, pm_Referencia);
-                        int ID = ObjDatoProceso.IdProceso;
-                        objGetEstadoWeb.CodigoDevolucion = Aura.m_IntegrarDocumentos(ID, pm_Ambiente, objGetEstadoWeb.Contenido, pm_Nombre, CodigoTipoDocumento);  // Enviar a Aura
+                        objGetEstadoWeb.CodigoDevolucion = Aura.m_IntegrarDocumentos(ObjDatoProceso.IdProceso, pm_Ambiente, objGetEstadoWeb.Contenido, pm_Nombre, CodigoTipoDocumento);  // Enviar a Aura
                     }
                     else
                     {
@@ -619,8 +612,7 @@ namespace VUI_EvriLio
                         //Obtenemos los datos de aura 
                         string pm_Nombre = objGetEstadoWeb.Estado + "_" + pm_Referencia + ".pdf";
                         cls_DatosProceso ObjDatoProceso = Aura.m_DatosProceso(pm_Ambiente, pm_Referencia);
-                        int ID = ObjDatoProceso.IdProceso;
-                        objGetEstadoWeb.CodigoDevolucion = Aura.m_IntegrarDocumentos(ID, pm_Ambiente, objGetEstadoWeb.Contenido, pm_Nombre, CodigoTipoDocumento);  // Enviar a Aura
+                        objGetEstadoWeb.CodigoDevolucion = Aura.m_IntegrarDocumentos(ObjDatoProceso.IdProceso, pm_Ambiente, objGetEstadoWeb.Contenido, pm_Nombre, CodigoTipoDocumento);  // Enviar a Aura
                     }
                     else
                     {
@@ -656,9 +648,8 @@ namespace VUI_EvriLio
                 if (pm_Ambiente == "PROD")
                 {
                     ServicePointManager.SecurityProtocol = SecurityProtocolType.Tls12;
-                    TramitesMunicipales_PROD.Resultado objResultado = new TramitesMunicipales_PROD.Resultado();
                     TramitesMunicipales_PROD.TramitesMunicipalesClient endPoint = new TramitesMunicipales_PROD.TramitesMunicipalesClient();
-                    objResultado = endPoint.ConstanciaAlDia(pm_Identificador);
+                    TramitesMunicipales_PROD.Resultado objResultado = endPoint.ConstanciaAlDia(pm_Identificador);
                     endPoint.Close();
                     if (objResultado.Respuesta == "OK")
                     {
@@ -674,9 +665,8 @@ namespace VUI_EvriLio
                 else
                 {
                     ServicePointManager.SecurityProtocol = SecurityProtocolType.Tls12;
-                    TramitesMunicipales_DES.Resultado objResultado = new TramitesMunicipales_DES.Resultado();
                     TramitesMunicipales_DES.TramitesMunicipalesClient endPoint = new TramitesMunicipales_DES.TramitesMunicipalesClient();
-                    objResultado = endPoint.ConstanciaAlDia(pm_Identificador);
+                    TramitesMunicipales_DES.Resultado objResultado = endPoint.ConstanciaAlDia(pm_Identificador);
                     endPoint.Close();
                     if (objResultado.Respuesta == "OK")
                     {
@@ -707,9 +697,8 @@ namespace VUI_EvriLio
             if (pm_Ambiente == "PROD")
             {
                 ServicePointManager.SecurityProtocol = SecurityProtocolType.Tls12;
-                TramitesMunicipales_PROD.Resultado objResultado = new TramitesMunicipales_PROD.Resultado();
                 TramitesMunicipales_PROD.TramitesMunicipalesClient endPoint = new TramitesMunicipales_PROD.TramitesMunicipalesClient();
-                objResultado = endPoint.ObtenerCatalogo("5");
+                TramitesMunicipales_PROD.Resultado objResultado = endPoint.ObtenerCatalogo("5");
                 endPoint.Close();
                 if (objResultado.Respuesta == "OK")
                 {
@@ -729,9 +718,8 @@ namespace VUI_EvriLio
             {
                 
                     ServicePointManager.SecurityProtocol = SecurityProtocolType.Tls12;
-                    TramitesMunicipales_DES.Resultado objResultado = new TramitesMunicipales_DES.Resultado();
                     TramitesMunicipales_DES.TramitesMunicipalesClient endPoint = new TramitesMunicipales_DES.TramitesMunicipalesClient();
-                    objResultado = endPoint.ObtenerCatalogo("5");
+                    TramitesMunicipales_DES.Resultado objResultado = endPoint.ObtenerCatalogo("5");
                     endPoint.Close();
                     if (objResultado.Respuesta == "OK")
                     {
@@ -843,7 +831,6 @@ namespace VUI_EvriLio
 
         public string m_ObtenerToken(string pm_Ambiente, string pm_Usuario, string pm_Clave)
         {
-            string ResToken = "";
             cls_Token objToken = new cls_Token();
             try
             {
@@ -854,13 +841,11 @@ namespace VUI_EvriLio
                 }
                 var task = Task.Run(() => objToken.m_Api_ObtenerToken(pm_Ambiente, pm_Usuario, pm_Clave));
                 task.Wait();
-                ResToken = task.Result;
-                return ResToken;
+                return task.Result;
             }
             catch (Exception e)
             {
-                ResToken = "" + "Error: " + e;
-                return ResToken;
+                return "Error: " + e;
             }
         }
 
@@ -875,8 +860,7 @@ namespace VUI_EvriLio
             }
             catch (Exception)
             {
-                Boolean resultado = false;
-                return resultado;
+                return false;
             }
         }
 
@@ -891,8 +875,7 @@ namespace VUI_EvriLio
             }
             catch (Exception)
             {
-                Boolean resultado = false;
-                return resultado;
+                return false;
             }
         }
     }
